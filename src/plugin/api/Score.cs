@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Microsoft.Crm.Sdk.Messages;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Query;
-using pelravel.plugin.env;
-using pelravel.plugin.constants;
 using pelravel.plugin.util;
 
 namespace pelravel.plugin.api
