@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Crm;
+using Microsoft.Xrm.Sdk;
+
+namespace Pelravel.Tests
+{
+    /// <summary>Runs a plug-in as examples/RunPlugin does, over a copy of examples/org.</summary>
+    static class Host
+    {
+        public static readonly Guid Alice = new Guid("11111111-1111-1111-1111-111111111111");
+
+        public static string Examples
+        {
+            get
+            {
+                var dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(dir, "examples", "org")))
+                    dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
+                return Path.Combine(dir, "examples");
+            }
+        }
+
+        public static Organization Org()
+        {
+            return Organization.Load(Path.Combine(Examples, "org"));
+        }
+
+        public static RemoteExecutionContext Run(IPlugin plugin, Organization org, string message, string entity, params string[] pairs)
+        {
+            var context = PluginServiceProvider.Context(org, message, entity,
+                pairs.Select(p => p.Split(new[] { '=' }, 2)).Select(p => new KeyValuePair<string, object>(p[0], p[1])));
+            plugin.Execute(new PluginServiceProvider(org, context));
+            return context;
+        }
+
+        public static List<Entity> Rows(RemoteExecutionContext context)
+        {
+            return ((EntityCollection)context.OutputParameters["BusinessEntityCollection"]).Entities.ToList();
+        }
+
+        public static List<string> Logged(Organization org)
+        {
+            return org.Created.Where(e => e.LogicalName == "mkt_oblenormsierrorlog")
+                .Select(e => e.GetAttributeValue<string>("mkt_transactionerrortype")).ToList();
+        }
+    }
+}
