@@ -2,8 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Xml.Linq;
 using Crm;
 using Microsoft.Xrm.Sdk;
+using OblenorApi;
 
 namespace Pelravel.Tests
 {
@@ -45,6 +49,39 @@ namespace Pelravel.Tests
         {
             return org.Created.Where(e => e.LogicalName == "mkt_oblenormsierrorlog")
                 .Select(e => e.GetAttributeValue<string>("mkt_transactionerrortype")).ToList();
+        }
+    }
+
+    /// <summary>The web service's stand-in on a free loopback port, with examples/oblenor.xml as changed, and the org pointed at it.</summary>
+    sealed class Api : IDisposable
+    {
+        public readonly OblenorServer Server;
+        public readonly Organization Org = Host.Org();
+        private readonly string file = Path.GetTempFileName();
+
+        public Api(Action<XElement> change = null)
+        {
+            var data = XElement.Load(Path.Combine(Host.Examples, "oblenor.xml"));
+            change?.Invoke(data);
+            data.Save(file);
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            Server = new OblenorServer(file, port);
+            Server.Start();
+            Org.Tables["mkt_oblenorapiconfig"].Rows[0]["mkt_apiurl"] = Server.Url + "soap/mktows";
+        }
+
+        public List<Entity> Rows(IPlugin plugin, string entity, params string[] pairs)
+        {
+            return Host.Rows(Host.Run(plugin, Org, "RetrieveMultiple", entity, pairs));
+        }
+
+        public void Dispose()
+        {
+            Server.Stop();
+            File.Delete(file);
         }
     }
 }
