@@ -118,7 +118,7 @@ namespace OblenorApi
 
         private object Read(XElement element, Type type)
         {
-            using (var reader = element.CreateReader())
+            using (var reader = XmlReader.Create(new StringReader(element.ToString())))
                 return Serializer(type, element.Name.LocalName).Deserialize(reader);
         }
 
