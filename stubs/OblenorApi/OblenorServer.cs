@@ -86,7 +86,7 @@ namespace OblenorApi
             var body = request.Root.Element(Soap + "Body").Elements().First();
             var name = body.Name.LocalName.Substring("params".Length);
             var operation = char.ToLowerInvariant(name[0]) + name.Substring(1);
-            line = operation + " " + Describe(body);
+            line = (operation + " " + Describe(body)).TrimEnd();
             var method = GetType().GetMethod(operation, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             if (method == null)
                 throw new SoapException("The operation " + operation + " is not served by this stand-in", SoapException.ServerFaultCode);
