@@ -66,10 +66,10 @@ namespace OblenorApi
             return new SuccessGetLeadMessages { result = result };
         }
 
-        /// <summary>The guest token is the base64 HMAC of the sales user id, keyed with the secret key.</summary>
+        /// <summary>The guest token is the base64 HMAC of the sales user id, keyed with the secret key; no id gets no token.</summary>
         public SuccessGetAccessHostTokens getAccessHostTokens(ParamsGetAccessHostTokens p)
         {
-            var token = Convert.ToBase64String(Hmac("guest:" + p.salesUserId));
+            var token = string.IsNullOrEmpty(p.salesUserId) ? null : Convert.ToBase64String(Hmac("guest:" + p.salesUserId));
             return new SuccessGetAccessHostTokens { result = new ResultGetAccessHostTokens { host = Text(data, "host"), guestToken = token } };
         }
 

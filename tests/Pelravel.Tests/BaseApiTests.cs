@@ -58,14 +58,15 @@ namespace Pelravel.Tests
         }
 
         [Fact]
-        public void MissingConfigIsLoggedAndTheViewKeepsItsRows()
+        public void MissingConfigIsLoggedAndShownToTheUser()
         {
             var org = Host.Org();
             org.Tables["mkt_oblenorapiconfig"].Rows.Clear();
             var probe = new Probe();
 
-            Host.Run(probe, org, "RetrieveMultiple", "mkt_email");
+            var e = Assert.Throws<InvalidPluginExecutionException>(() => Host.Run(probe, org, "RetrieveMultiple", "mkt_email"));
 
+            Assert.Equal("The PELRAVEL API configuration is not setup", e.Message);
             Assert.False(probe.ran);
             Assert.Contains("The PELRAVEL API configuration is not setup", Host.Logged(org));
         }

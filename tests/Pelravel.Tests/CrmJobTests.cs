@@ -79,6 +79,18 @@ namespace Pelravel.Tests
         }
 
         [Fact]
+        public void RoleAssignerGrantsTheOthersWhenAUserHoldsTheRole()
+        {
+            var org = Host.Org();
+            var service = new OrganizationService(org, Host.Alice);
+            new PELRAVELSecurityRoleAssigner().AssignRoleToUser(service, new Guid("22222222-2222-2222-2222-222222222222"), new PluginServiceProvider(org, null));
+
+            new PELRAVELSecurityRoleAssigner().AssignRoleToAllUsers(service);
+
+            Assert.Equal(new[] { "22222222", "11111111" }, org.Associated.Select(a => a.Split(' ')[2].Substring(0, 8)));
+        }
+
+        [Fact]
         public void RoleAssignerGrantsOneUserWhoLacksTheRole()
         {
             var org = Host.Org();

@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
+using Crm;
 using Microsoft.Xrm.Sdk;
 using pelravel.plugin.api;
 using Xunit;
@@ -78,6 +80,19 @@ namespace Pelravel.Tests
         }
 
         [Fact]
+        public void SubscribeWithoutTheOnlySettingSaysSo()
+        {
+            using (var api = new Api())
+            {
+                api.Org.Tables["mkt_subscribe"].Rows.Clear();
+
+                var e = Assert.Throws<InvalidPluginExecutionException>(() => Host.Run(new Subscribe(), api.Org, "Update", "mkt_subscribe", "mkt_name=only"));
+                Assert.Equal("There must be exactly one alert setting (mkt_subscribe) named \"only\"", e.Message);
+                Assert.Empty(api.Server.Alerts);
+            }
+        }
+
+        [Fact]
         public void OblenorEmailSendsTheSalesEmail()
         {
             using (var api = new Api())
@@ -93,6 +108,24 @@ namespace Pelravel.Tests
                 Assert.Equal(new[] { "IDNUM=1", "IDNUM=2" }, email.recipientList.Select(r => r.keyType + "=" + r.keyValue));
                 Assert.Equal("1001", email.templateId);
                 Assert.False(email.isTest);
+            }
+        }
+
+        [Fact]
+        public void OblenorEmailSendsForRealWhenTheTestFlagIsFalseOrLeftOut()
+        {
+            using (var api = new Api())
+            {
+                foreach (var flag in new object[] { false, null })
+                {
+                    var pairs = new[] { "mkt_subjectbin=Hello", "mkt_templatebin=<p>Hi</p>", "mkt_type=lead", "mkt_toaddress=1", "mkt_templateid=blank" }
+                        .Select(p => p.Split(new[] { '=' }, 2)).Select(p => new KeyValuePair<string, object>(p[0], p[1])).ToList();
+                    if (flag != null) pairs.Add(new KeyValuePair<string, object>("mkt_test", flag));
+                    var context = PluginServiceProvider.Context(api.Org, "Create", "mkt_oblenorsender", pairs);
+                    new OblenorEmail().Execute(new PluginServiceProvider(api.Org, context));
+                }
+
+                Assert.Equal(new[] { false, false }, api.Server.Emails.Select(e => e.isTest));
             }
         }
 

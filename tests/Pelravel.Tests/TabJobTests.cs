@@ -27,7 +27,7 @@ namespace Pelravel.Tests
             using (var api = new Api(d => { d.Add(new XElement("diagnostic", "Sales user missing")); d.Add(new XElement("diagnostic", "No CRM sync")); }))
             {
                 var diagnosis = Assert.Throws<InvalidPluginExecutionException>(() => Host.Run(new ApiConfigUpdater(), api.Org, "Update", "mkt_oblenorapiconfig"));
-                Assert.Equal("\nSales user missing/\nNo CRM sync//", diagnosis.Message);
+                Assert.Equal("\nSales user missing\nNo CRM sync", diagnosis.Message);
 
                 api.Org.Tables["mkt_oblenorapiconfig"].Rows[0]["mkt_apisecretkey"] = "wrong";
                 var fault = Assert.Throws<InvalidPluginExecutionException>(() => Host.Run(new ApiConfigUpdater(), api.Org, "Update", "mkt_oblenorapiconfig"));
@@ -116,6 +116,18 @@ namespace Pelravel.Tests
         }
 
         [Fact]
+        public void MyEmailLeavesARowWithoutATokenUnlinked()
+        {
+            using (var api = new Api(d => d.Elements("lead").First().SetAttributeValue("crmId", null)))
+            {
+                var rows = api.Rows(new MyEmail(), "mkt_oblenormainemail", "mkt_pagestart=0");
+
+                Assert.Equal("", rows[0]["mkt_emailurl"]);
+                Assert.StartsWith("http://127.0.0.1:8765/access/emailPreview?emailId=27441&tok=", (string)rows[1]["mkt_emailurl"]);
+            }
+        }
+
+        [Fact]
         public void MainWebActivityShowsKnownOrAnonymousVisitsSinceTheDate()
         {
             using (var api = new Api())
@@ -145,7 +157,7 @@ namespace Pelravel.Tests
                 var e = Assert.Throws<InvalidPluginExecutionException>(() => fault == "lead"
                     ? api.Rows(new Email(), "mkt_email", "mkt_entityid=" + Guid.NewGuid(), "mkt_entitytype=0", "mkt_pagestart=0")
                     : api.Rows(new MyEmail(), "mkt_oblenormainemail", "mkt_pagestart=0"));
-                Assert.StartsWith(message, e.Message);
+                Assert.Equal(message, e.Message);
             }
         }
 

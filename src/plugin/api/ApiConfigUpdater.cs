@@ -62,11 +62,12 @@ namespace pelravel.plugin.api
             if (result != null && result.result != null && result.result.success == false)
             {
                 // Turns the HTML list in the diagnostic message into plain lines. Each <li>
-                // becomes a newline before the remaining tag fragments are stripped. The order
-                // matters, because removing "<" first would leave no "<li>" to match.
+                // becomes a newline before the remaining tag fragments, closing ones included,
+                // are stripped. The order matters, because removing "<" first would leave no
+                // "<li>" to match.
                 String diagResult = result.result.message.Replace("<li>", "\n");
                 diagResult = diagResult.Replace("<", "");
-                diagResult = diagResult.Replace("\\", "");
+                diagResult = diagResult.Replace("\\", "").Replace("/ul>", "").Replace("/li>", "");
                 diagResult = diagResult.Replace("ul>", "");
                 diagResult = diagResult.Replace("li>", "");
                 throw new pelravel.plugin.exception.InvalidPELRAVELSetup(diagResult);

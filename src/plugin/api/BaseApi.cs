@@ -12,7 +12,7 @@ namespace pelravel.plugin.api
     {
         /// <summary>
         /// Setup errors are logged and shown with their own message; known service errors are
-        /// turned into user-facing messages.
+        /// turned into user-facing messages, and any other error is shown with its message.
         /// </summary>
         public void Execute(IServiceProvider serviceProvider)
         {
@@ -36,8 +36,7 @@ namespace pelravel.plugin.api
                 // first match.
                 if (e.Message.Contains(Constants.ERROR_FROM_MKT_PERSON_NOT_IN_OBLENOR))
                 {
-                    // The stack trace is added to the text shown to the user.
-                    throw new InvalidPluginExecutionException(Constants.TO_CUSTOMER_PERSON_NOT_IN_OBLENOR + e.StackTrace);
+                    throw new InvalidPluginExecutionException(Constants.TO_CUSTOMER_PERSON_NOT_IN_OBLENOR);
                 }
                 else if (e.Message.Contains(Constants.ERROR_FROM_MKT_SALES_OWNER_LEADS_LIMIT))
                 {
@@ -47,17 +46,18 @@ namespace pelravel.plugin.api
                 {
                     throw new InvalidPluginExecutionException(Constants.ERROR_SALES_LEAD_NOT_IN_OBLENOR);
                 }
+                throw new InvalidPluginExecutionException(e.Message);
             }
         }
 
         public abstract void run(MktMktowsApiService valmerixService, IPluginExecutionContext context, IOrganizationService service);
 
         /// <summary>
-        /// An attribute that is missing gives an empty string, not null.
+        /// An attribute that is missing or null gives an empty string, not null.
         /// </summary>
         protected string getValueFromEntity(Entity entity, string field)
         {
-            return entity.Contains(field) ? entity.GetAttributeValue<string>(field).ToString() : "";
+            return entity.Contains(field) ? entity.GetAttributeValue<string>(field) ?? "" : "";
         }
 
         protected int getIntValueFromEntity(Entity entity, string field)

@@ -95,11 +95,11 @@ namespace pelravel.plugin.api
             ParamsGetAccessHostTokens paramsRequest = getGuestTokenParam(id, entityType);
             SuccessGetAccessHostTokens tokenResponse = valmerixService.getAccessHostTokens(paramsRequest);
             // The token is URL-escaped because it goes into the query string.
-            string token = Uri.EscapeDataString(tokenResponse.result.guestToken);
+            string token = tokenResponse.result.guestToken == null ? null : Uri.EscapeDataString(tokenResponse.result.guestToken);
             string host = tokenResponse.result.host;
 
-            // construct access url
-            if (!string.IsNullOrWhiteSpace(host)) {
+            // construct access url; without a host or a token the row has no link
+            if (!string.IsNullOrWhiteSpace(host) && token != null) {
                 retVal = host + "/access/emailPreview?" + queryParam + "&tok=" + token;
             }
             return retVal;

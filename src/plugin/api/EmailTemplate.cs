@@ -66,12 +66,14 @@ namespace pelravel.plugin.api
                         // exists. A null one throws.
                         entity["mkt_subjectbin"] = System.Text.Encoding.UTF8.GetString(result.result.subjectBin);
                         String tempTemplateBin = "";
-                        // The template body arrives in chunks that are decoded one by one and
-                        // joined in order. A multi-byte character split across two chunks would
-                        // not decode correctly.
+                        // The template body arrives in chunks that are decoded in order by one
+                        // decoder, so a multi-byte character split across two chunks stays whole.
+                        System.Text.Decoder decoder = System.Text.Encoding.UTF8.GetDecoder();
                         foreach (Byte[] records in result.result.templateBin)
                         {
-                            tempTemplateBin += System.Text.Encoding.UTF8.GetString(records);
+                            char[] chars = new char[decoder.GetCharCount(records, 0, records.Length)];
+                            decoder.GetChars(records, 0, records.Length, chars, 0);
+                            tempTemplateBin += new string(chars);
                         }
                         entity["mkt_templatebin"] = tempTemplateBin;
                         entityCollection.Entities.Add(entity);

@@ -126,7 +126,7 @@ namespace pelravel.plugin.api
         {
             ParamsGetWebpageVisits result = new ParamsGetWebpageVisits();
             object mktDate = getValueFromFilter(context, "mkt_date", service);
-            string webActivity = getValueFromFilter(context, "mkt_webactivitytype", service).ToString();
+            string webActivity = getValueFromFilter(context, "mkt_webactivitytype", service)?.ToString();
 
             object mktAccountId = getValueFromFilter(context, "mkt_accountid", service);
 

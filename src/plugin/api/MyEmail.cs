@@ -151,16 +151,17 @@ namespace pelravel.plugin.api
         //https://developers.oblenor.com/soap-api/access/getAccessHostTokens/
         private string getUrl(MktMktowsApiService valmerixService, MessageRecord rec, IOrganizationService service, string id)
         {
-            // Returns an empty string when the service gives no host, so the row has no link.
+            // Returns an empty string when the service gives no host or no token, so the row has
+            // no link.
             string retURL = "";
             string queryparam = constructQueryParam(rec);
             ParamsGetAccessHostTokens tokenParams = getGuestTokenParam(id);
             SuccessGetAccessHostTokens tokenResponse = valmerixService.getAccessHostTokens(tokenParams);
             // The token is escaped because it is placed in a query string.
-            string guestToken = Uri.EscapeDataString(tokenResponse.result.guestToken);
+            string guestToken = tokenResponse.result.guestToken == null ? null : Uri.EscapeDataString(tokenResponse.result.guestToken);
             string host = tokenResponse.result.host;
 
-            if (!string.IsNullOrWhiteSpace(host))
+            if (!string.IsNullOrWhiteSpace(host) && guestToken != null)
             {
                 retURL = host + "/access/emailPreview?" + queryparam + "&tok=" + guestToken;
             }

@@ -29,9 +29,9 @@ namespace pelravel.plugin.api
                         service, track_id);
                     ParamsSendEmail paramsSendEmail = new ParamsSendEmail();
                     paramsSendEmail.isSalesEmail = true;
-                    // Only a missing value or the text "false" means a real send. Any other value
-                    // makes it a test send.
-                    if (target["mkt_test"] == null || target["mkt_test"].ToString() == "false")
+                    // Only a missing value or false (a boolean or the text "false") means a real
+                    // send. Any other value makes it a test send.
+                    if (target.GetAttributeValue<object>("mkt_test") == null || target["mkt_test"].ToString().ToLowerInvariant() == "false")
                     {
                         paramsSendEmail.isTest = false;
                     }

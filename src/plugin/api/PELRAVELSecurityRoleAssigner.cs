@@ -9,8 +9,8 @@ using Microsoft.Xrm.Sdk.Client;
 namespace pelravel.plugin.api
 {
     /// <summary>
-    /// Grants the "Oblenor Sales Insight" security role to users; every failure is swallowed so
-    /// callers never see an exception.
+    /// Grants the "Oblenor Sales Insight" security role to users; a failed grant to all users is
+    /// thrown as a plug-in error, a failed grant to one user is only traced.
     /// </summary>
     public class PELRAVELSecurityRoleAssigner
     {
@@ -26,17 +26,19 @@ namespace pelravel.plugin.api
 
                 if (userList == null) return;
 
-                // One AssociateRequest links the role to all users at once; a single user who
-                // already holds the role can fail the whole request, and the catch hides that.
+                // One AssociateRequest links the role to all users at once; users who already
+                // hold the role are left out, since one of them would fail the whole request.
                 AssociateRequest request = new AssociateRequest();
                 request.RelatedEntities = new EntityReferenceCollection();
 
                 foreach (var user in userList.Entities){
+                    if (HasUserRole(service, user.Id)) continue;
                     request.RelatedEntities.Add(new EntityReference(
                         "systemuser",
                         user.Id
                     ));
                 }
+                if (request.RelatedEntities.Count == 0) return;
 
                 request.Relationship = new Relationship("systemuserroles_association");
                 request.Target = new EntityReference("role", secRoleId);
@@ -46,6 +48,7 @@ namespace pelravel.plugin.api
             }
             catch (Exception e)
             {
+                throw new InvalidPluginExecutionException(e.Message);
             }
         }
 

@@ -29,6 +29,10 @@ namespace pelravel.plugin.api
             ParamsCreateActivityAlert result = new ParamsCreateActivityAlert();
             // Returns null unless exactly one record is named "only".
             Entity subscriber = findSubscribeEntity(service);
+            if (subscriber == null)
+            {
+                throw new pelravel.plugin.exception.InvalidPELRAVELSetup("There must be exactly one alert setting (mkt_subscribe) named \"only\"");
+            }
             //Read from MKT_SUBSCRIBE entity
             string alertChoice = subscriber.GetAttributeValue<string>("mkt_alertchoice").ToString(); //contains the name of the property that is set (lead, account etc)
 
@@ -50,29 +54,29 @@ namespace pelravel.plugin.api
                 string valueForLead = subscriber.GetAttributeValue<string>("mkt_lead").ToString();
 
                 // For example, a lead value of X gives {"leadAttr":"name","value":"X","op":"is"},
-                // and the value is inserted as-is.
-                result.matchConstraint = "{\"leadAttr\":\"name\",\"value\":\"" + valueForLead
+                // and the value is inserted as a JSON string.
+                result.matchConstraint = "{\"leadAttr\":\"name\",\"value\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(valueForLead)
                 + "\",\"op\":\"is\"}";
                 result.priority = 100;
             }
             else if (alertChoice.Equals("account"))
             {
                 string valueForAccount = subscriber.GetAttributeValue<string>("mkt_account").ToString();
-                result.matchConstraint = "{\"companyAttr\":\"name\",\"value\":\"" + valueForAccount
+                result.matchConstraint = "{\"companyAttr\":\"name\",\"value\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(valueForAccount)
                 + "\",\"op\":\"is\"}";
                 result.priority = 200;
             }
             else if (alertChoice.Equals("activityType"))
             {
                 string valueForActType = subscriber.GetAttributeValue<string>("mkt_activitytype").ToString();
-                result.matchConstraint = "{\"activityAttr\":\"Type\",\"value\":\"" + valueForActType
+                result.matchConstraint = "{\"activityAttr\":\"Type\",\"value\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(valueForActType)
                 + "\",\"op\":\"is\"}";
                 result.priority = 300;
             }
             else if (alertChoice.Equals("description"))
             {
                 string valueForDescription = subscriber.GetAttributeValue<string>("mkt_description").ToString();
-                result.matchConstraint = "{\"activityAttr\":\"Description\",\"value\":\"" + valueForDescription
+                result.matchConstraint = "{\"activityAttr\":\"Description\",\"value\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(valueForDescription)
                 + "\",\"op\":\"is\"}";
                 result.priority = 400;
             }

@@ -40,7 +40,7 @@ namespace pelravel.plugin.config
             {
                 throw new exception.ConfigException("The PELRAVEL API configuration is not setup");
             }
-            if (entCollection.TotalRecordCount > 0)
+            if (entCollection.Entities.Count > 1)
             {
                 throw new exception.ConfigException("Multiple PELRAVEL API configuration found");
             }

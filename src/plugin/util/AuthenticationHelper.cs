@@ -35,6 +35,7 @@ namespace pelravel.plugin.util
             var hmac = new System.Security.Cryptography.HMACSHA1(encoding.GetBytes(secretKey));
             hmac.Initialize();
             byte[] hashBytes = hmac.ComputeHash(encoding.GetBytes(encryptString));
+            hmac.Dispose();
 
             // The hash is written as 40 uppercase hex digits with no dashes.
             return BitConverter.ToString(hashBytes).Replace("-", "");
