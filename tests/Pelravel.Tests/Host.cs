@@ -34,10 +34,20 @@ namespace Pelravel.Tests
 
         public static RemoteExecutionContext Run(IPlugin plugin, Organization org, string message, string entity, params string[] pairs)
         {
-            var context = PluginServiceProvider.Context(org, message, entity,
-                pairs.Select(p => p.Split(new[] { '=' }, 2)).Select(p => new KeyValuePair<string, object>(p[0], p[1])));
+            return Run(plugin, org, message, entity, Pairs(pairs));
+        }
+
+        /// <summary>For a value that is no text, such as a two-option field's boolean.</summary>
+        public static RemoteExecutionContext Run(IPlugin plugin, Organization org, string message, string entity, IEnumerable<KeyValuePair<string, object>> pairs)
+        {
+            var context = PluginServiceProvider.Context(org, message, entity, pairs);
             plugin.Execute(new PluginServiceProvider(org, context));
             return context;
+        }
+
+        public static List<KeyValuePair<string, object>> Pairs(params string[] pairs)
+        {
+            return pairs.Select(p => p.Split(new[] { '=' }, 2)).Select(p => new KeyValuePair<string, object>(p[0], p[1])).ToList();
         }
 
         public static List<Entity> Rows(RemoteExecutionContext context)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Xml.Linq;
-using Crm;
 using Microsoft.Xrm.Sdk;
 using pelravel.plugin.api;
 using Xunit;
@@ -118,11 +117,9 @@ namespace Pelravel.Tests
             {
                 foreach (var flag in new object[] { false, null })
                 {
-                    var pairs = new[] { "mkt_subjectbin=Hello", "mkt_templatebin=<p>Hi</p>", "mkt_type=lead", "mkt_toaddress=1", "mkt_templateid=blank" }
-                        .Select(p => p.Split(new[] { '=' }, 2)).Select(p => new KeyValuePair<string, object>(p[0], p[1])).ToList();
+                    var pairs = Host.Pairs("mkt_subjectbin=Hello", "mkt_templatebin=<p>Hi</p>", "mkt_type=lead", "mkt_toaddress=1", "mkt_templateid=blank");
                     if (flag != null) pairs.Add(new KeyValuePair<string, object>("mkt_test", flag));
-                    var context = PluginServiceProvider.Context(api.Org, "Create", "mkt_oblenorsender", pairs);
-                    new OblenorEmail().Execute(new PluginServiceProvider(api.Org, context));
+                    Host.Run(new OblenorEmail(), api.Org, "Create", "mkt_oblenorsender", pairs);
                 }
 
                 Assert.Equal(new[] { false, false }, api.Server.Emails.Select(e => e.isTest));
