@@ -30,7 +30,7 @@ namespace pelravel.plugin.api
 
             param.batchSizeSpecified = true;
             // Requests the 10 newest activities, reading backward from the current UTC time.
-            param.batchSize = 10;
+            param.batchSize = Constants.BATCH_SIZE;
             StreamPosition startPosition = new StreamPosition();
             startPosition.activityCreatedAt = ((System.DateTime)(DateTime.UtcNow));
             startPosition.activityCreatedAtSpecified = true;

@@ -253,11 +253,11 @@ namespace pelravel.plugin.api
             param.batchSizeSpecified = true;
             // The batch size of 20 must match the multiplier in the offset below, or pages would
             // overlap or skip rows.
-            param.batchSize = 20;
+            param.batchSize = Constants.BESTBETS_MAX_PAGE;
             param.startPosition = new StreamPosition();
             // Example: pageStart 2 gives offset "40". ToString never returns null, so the fallback
             // never applies.
-            param.startPosition.offset = ((pageStart * 20).ToString()) ?? "";
+            param.startPosition.offset = ((pageStart * Constants.BESTBETS_MAX_PAGE).ToString()) ?? "";
 
             return param;
         }

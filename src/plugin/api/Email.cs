@@ -24,7 +24,7 @@ namespace pelravel.plugin.api
             // Paging offset is pageStart times the page size of 10; page 3 starts at offset 30.
             ParamsGetLeadMessages paramsRequest = getParams(curEntityId, ActivityType.ChangeScore, entityType);
 
-            paramsRequest.startPosition.offset = (pageStart * 10).ToString() ?? "";
+            paramsRequest.startPosition.offset = (pageStart * Constants.BATCH_SIZE).ToString() ?? "";
 
             // For accounts, pages after the first continue from the offset the service returned
             // earlier, stored in mkt_offsetid, rather than from pageStart times 10.
@@ -162,7 +162,7 @@ namespace pelravel.plugin.api
             key.keyValue = id;
             paramsRequest.leadKey = key;
             paramsRequest.batchSizeSpecified = true;
-            paramsRequest.batchSize = 10;
+            paramsRequest.batchSize = Constants.BATCH_SIZE;
             paramsRequest.startPosition = new StreamPosition();
 
             // PAS Event

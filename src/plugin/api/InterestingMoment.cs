@@ -33,7 +33,7 @@ namespace pelravel.plugin.api
 
             // Offset is pageStart times 10; accounts switch to the stored service offset after
             // page one and fetch 50.
-            paramsRequest.startPosition.offset = (pageStart * 10).ToString() ?? "";
+            paramsRequest.startPosition.offset = (pageStart * Constants.BATCH_SIZE).ToString() ?? "";
 
             Guid logGuid = new Guid();
 

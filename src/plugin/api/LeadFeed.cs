@@ -121,7 +121,7 @@ namespace pelravel.plugin.api
             // batchSizeSpecified must be set or the serializer omits batchSize and the value 10 is
             // not sent.
             paramsRequest.batchSizeSpecified = true;
-            paramsRequest.batchSize = 10;
+            paramsRequest.batchSize = Constants.BATCH_SIZE;
             paramsRequest.startPosition = new StreamPosition();
             paramsRequest.contactStatusField = "Active";
             return paramsRequest;

@@ -150,12 +150,12 @@ namespace pelravel.plugin.api
 
             result.leadKey = leadKey;
             result.batchSizeSpecified = true;
-            result.batchSize = 20;
+            result.batchSize = util.Constants.BATCH_SIZE_20;
 
             //https://developers.oblenor.com/mindtouch/REST_API_Reference:Building_Requests#StreamPosition
             StreamPosition streamPos = new StreamPosition();
             // The offset is page times batch size, e.g. page 3 gives "60".
-            streamPos.offset = ((page * 20).ToString()) ?? "";
+            streamPos.offset = ((page * util.Constants.BATCH_SIZE_20).ToString()) ?? "";
             streamPos.activityCreatedAt = DateTime.UtcNow;
             streamPos.activityCreatedAtSpecified = true;
             streamPos.latestCreatedAt = DateTime.UtcNow;
@@ -170,8 +170,8 @@ namespace pelravel.plugin.api
             if (webActivity != null && webActivity == "Anonymous")
             {
                 result.anonymous = true;
-                result.batchSize = 10;
-                result.startPosition.offset = ((page * 10).ToString()) ?? "";
+                result.batchSize = util.Constants.BATCH_SIZE;
+                result.startPosition.offset = ((page * util.Constants.BATCH_SIZE).ToString()) ?? "";
             }
             result.anonymousSpecified = true;
             result.sortOnCount = true;

@@ -90,12 +90,12 @@ namespace pelravel.plugin.api
 
             result.leadKey = leadKey;
             result.batchSizeSpecified = true;
-            result.batchSize = 20;
+            result.batchSize = util.Constants.BATCH_SIZE_20;
 
             //https://developers.oblenor.com/mindtouch/REST_API_Reference:Building_Requests#StreamPosition
             StreamPosition streamPos = new StreamPosition();
             // The offset is page times 20, e.g. page 2 gives "40".
-            streamPos.offset = ((page * 20).ToString()) ?? "";
+            streamPos.offset = ((page * util.Constants.BATCH_SIZE_20).ToString()) ?? "";
             result.startPosition = streamPos;
 
 

@@ -154,9 +154,9 @@ namespace pelravel.plugin.api
             int templateLen = templatebin.ToString().Length;
             while (i < templateLen)
             {
-                string chunk = templatebin.ToString().Substring(i, (templateLen - i) > 50000 ? 50000 : (templateLen - i) );
+                string chunk = templatebin.ToString().Substring(i, (templateLen - i) > util.Constants.TEMPLATE_CHUNK_SIZE ? util.Constants.TEMPLATE_CHUNK_SIZE : (templateLen - i) );
                 chunks.Add(Encoding.UTF8.GetBytes(chunk));
-                i += 50000;
+                i += util.Constants.TEMPLATE_CHUNK_SIZE;
             }
             return chunks.ToArray();
         }

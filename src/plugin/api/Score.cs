@@ -32,7 +32,7 @@ namespace pelravel.plugin.api
             ParamsGetLeadActivity paramsRequest = getParams(getEntityId(context, "mkt_entityid", service), ActivityType.ChangeScore, entityType);
 
             // Offset is pageStart times 10; page 2 starts at 20.
-            paramsRequest.startPosition.offset = (pageStart * 10).ToString() ?? "";
+            paramsRequest.startPosition.offset = (pageStart * Constants.BATCH_SIZE).ToString() ?? "";
 
             Guid logGuid = new Guid();
 

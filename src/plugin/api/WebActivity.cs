@@ -32,7 +32,7 @@ namespace pelravel.plugin.api
             );
             // Each page index covers 10 records, so page 3 sends offset "30"; the ?? never applies
             // because ToString does not return null.
-            getLeadActivityParams.startPosition.offset = (pageStart * 10).ToString() ?? "";
+            getLeadActivityParams.startPosition.offset = (pageStart * Constants.BATCH_SIZE).ToString() ?? "";
             // new Guid() is the all-zero Guid, so both log entries of a request share that same
             // id.
             Guid logId = new Guid();
