@@ -32,7 +32,7 @@ namespace pelravel.plugin.api
             // Requests the 10 newest activities, reading backward from the current UTC time.
             param.batchSize = Constants.BATCH_SIZE;
             StreamPosition startPosition = new StreamPosition();
-            startPosition.activityCreatedAt = ((System.DateTime)(DateTime.UtcNow));
+            startPosition.activityCreatedAt = DateTime.UtcNow;
             startPosition.activityCreatedAtSpecified = true;
             param.startPosition = startPosition;
             return param;

@@ -77,7 +77,7 @@ namespace pelravel.plugin.api
                 };
                 
                 query.Criteria.AddCondition(condition);
-                EntityCollection collection = service.RetrieveMultiple(query);
+                service.RetrieveMultiple(query);
             }
             catch (Exception)
             {
@@ -93,18 +93,14 @@ namespace pelravel.plugin.api
                 query.EntityName = entityName;
                 // The query result is discarded. Its only purpose is to throw if the entity does
                 // not exist.
-                EntityCollection collection = service.RetrieveMultiple(query);
+                service.RetrieveMultiple(query);
             }
         }
 
         private void create(IPluginExecutionContext context, IOrganizationService service)
         {
             // Only one config record is expected. An existing record is left untouched.
-            Boolean configExists = checkIfConfigExists(service);
-            if (configExists)
-            {
-            }
-            else
+            if (!checkIfConfigExists(service))
             {
                 Entity entity = new Entity();
                 entity.LogicalName = "mkt_oblenorapiconfig";

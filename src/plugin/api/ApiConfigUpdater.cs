@@ -54,8 +54,7 @@ namespace pelravel.plugin.api
 
             ParamsRunSalesInsightDiagnostics param = new ParamsRunSalesInsightDiagnostics();
 
-            SuccessRunSalesInsightDiagnostics result = null;
-            result = valmerixService.runSalesInsightDiagnostics(param);
+            SuccessRunSalesInsightDiagnostics result = valmerixService.runSalesInsightDiagnostics(param);
 
             // A null response or result counts as success, and only an explicit false fails
             // validation.

@@ -53,8 +53,7 @@ namespace pelravel.plugin.api
                     param.templateId = templateId.ToString();
 
                     SuccessGetEmailTemplate result = valmerixService.getEmailTemplate(param);
-                    String sendLogEmailTemp = "Email Templates Responded";
-                    ErrorHandler.logError(new Exception(sendLogEmailTemp), service, contextLogGuid);
+                    ErrorHandler.logError(new Exception("Email Templates Responded"), service, contextLogGuid);
 
                     EntityCollection entityCollection = (EntityCollection)context.OutputParameters["BusinessEntityCollection"];
                     entityCollection.Entities.Clear();

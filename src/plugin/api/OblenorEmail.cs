@@ -77,7 +77,7 @@ namespace pelravel.plugin.api
                         recipient.keyValue = contactArray[i];
                         recipientList.Add(recipient);
                     }
-                    paramsSendEmail.recipientList = (LeadKey[])recipientList.ToArray();
+                    paramsSendEmail.recipientList = recipientList.ToArray();
                     // The value "blank" means no stored template, so only the supplied HTML is
                     // sent.
                     if (target["mkt_templateid"].ToString() != "blank")
@@ -86,7 +86,7 @@ namespace pelravel.plugin.api
                     }
                     paramsSendEmail = addPASEventDetails(paramsSendEmail);
 
-                    SuccessSendEmail result = valmerixService.sendEmail(paramsSendEmail);
+                    valmerixService.sendEmail(paramsSendEmail);
 
                     util.ErrorHandler.logError(new Exception("Sending Email finished"),
                         service, track_id);
@@ -196,7 +196,7 @@ namespace pelravel.plugin.api
             // Retrieve the entity collection from the database.
             try
             {
-                retrieveEc = service.RetrieveMultiple(QE) as EntityCollection;
+                retrieveEc = service.RetrieveMultiple(QE);
             }
             catch (Exception e)
             {

@@ -20,7 +20,7 @@ namespace pelravel.plugin.api
                 Entity valmerixSecRole = getSecurityRole(service);
                 // Without the role there is nothing to assign, so the method returns quietly.
                 if (valmerixSecRole == null) return;
-                Guid secRoleId = (Guid) valmerixSecRole.Id;
+                Guid secRoleId = valmerixSecRole.Id;
 
                 EntityCollection userList = getUsers(service);
 
@@ -62,7 +62,7 @@ namespace pelravel.plugin.api
                 Entity valmerixSecRole = getSecurityRole(service);
                 if (valmerixSecRole == null) return;
                 // The role is fetched first because its id is the target of the association.
-                Guid secRoleId = (Guid)valmerixSecRole.Id;
+                Guid secRoleId = valmerixSecRole.Id;
 
                 //only associate the user if the user does not already have the role!
                 if (HasUserRole(service, userId)) return;
@@ -193,7 +193,7 @@ namespace pelravel.plugin.api
                 {
                     AttributeName = "isdisabled",
                     Operator = ConditionOperator.Equal,
-                    Values = { (bool)false }
+                    Values = { false }
                 }
             );
 

@@ -56,12 +56,12 @@ namespace pelravel.plugin.api
                         lead.keyValue = leadArray[i].ToLower(); //need to make lowercase for oblenor to match
                         leadList.Add(lead);
                     }
-                    paramsRequestCampaign.leadList = (LeadKey[])leadList.ToArray();
+                    paramsRequestCampaign.leadList = leadList.ToArray();
 
                     // The return value is ignored because the request object is modified in place.
                     addPASEventDetails(paramsRequestCampaign);
 
-                    SuccessRequestCampaign result = valmerixService.requestCampaign(paramsRequestCampaign);
+                    valmerixService.requestCampaign(paramsRequestCampaign);
 
                     util.ErrorHandler.logError(new Exception("Request Campaign finished"),
                         service, track_id);

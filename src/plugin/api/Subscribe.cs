@@ -15,7 +15,7 @@ namespace pelravel.plugin.api
         {
             string id = getEntityId(context);
             ParamsCreateActivityAlert paramsRequest = getParamsCreateActivityAlert(id, service);
-            SuccessCreateActivityAlert result = valmerixService.createActivityAlert(paramsRequest);
+            valmerixService.createActivityAlert(paramsRequest);
         }
 
         private string getEntityId(IPluginExecutionContext context)

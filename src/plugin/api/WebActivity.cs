@@ -114,8 +114,7 @@ namespace pelravel.plugin.api
                 // "..." and its final 36 characters, 39 in all.
                 if (page2.Length > pageLength)
                 {
-                    int pageLen = page2.Length;
-                    page2 = "..." + page2.Substring(pageLen - pageLength);
+                    page2 = "..." + page2.Substring(page2.Length - pageLength);
                 }
                 controlRecord["mkt_page"] = page2;
                 controlRecord["mkt_pageurl"] = page_url;
