@@ -75,7 +75,7 @@ namespace pelravel.plugin.api
 
                 service.Associate("systemuser", userId, new Relationship("systemuserroles_association"), relatedUsers);
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 tracer.Trace("threw ex in pelravel");
             }

@@ -11,7 +11,6 @@ namespace pelravel.plugin.util
         {
             DateTime now;
             TimeSpan difference;
-            bool isFuture = false;
 
             now = System.DateTime.UtcNow;
             // A local past time is moved to UTC first so the difference has no zone offset.
