@@ -24,9 +24,9 @@ namespace pelravel.plugin.api
             leadKey.keyValue = id;
             param.leadKey = leadKey;
 
-            ActivityTypeFilter activityType10 = new ActivityTypeFilter();
-            activityType10.includeTypes = new ActivityType[] { activityType };
-            param.activityFilter = activityType10;
+            ActivityTypeFilter activityFilter = new ActivityTypeFilter();
+            activityFilter.includeTypes = new ActivityType[] { activityType };
+            param.activityFilter = activityFilter;
 
             param.batchSizeSpecified = true;
             // Requests the 10 newest activities, reading backward from the current UTC time.

@@ -184,16 +184,16 @@ namespace pelravel.plugin.api
             PASProperty actionProp = new PASProperty();
             actionProp.key = "ui";
             actionProp.value = "True";
-            PASProperty[] actionPropArry = new PASProperty[]{actionProp};
+            PASProperty[] actionProperties = new PASProperty[]{actionProp};
 
-            detail.actionProperties = actionPropArry;
+            detail.actionProperties = actionProperties;
 
             PASProperty prop = new PASProperty();
             prop.key = "pelravel_tab_name";
             prop.value = "Email";
-            PASProperty[] propArry = new PASProperty[] {prop};
+            PASProperty[] resourceProperties = new PASProperty[] {prop};
 
-            detail.resourceProperties = propArry;
+            detail.resourceProperties = resourceProperties;
 
             paramsRequest.pasEventDetail = detail;
 

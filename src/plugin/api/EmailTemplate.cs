@@ -34,12 +34,12 @@ namespace pelravel.plugin.api
                     entityCollection.Entities.Clear();
                     if (result != null && result.result != null && result.result.versionedItemList != null)
                     {
-                        foreach (VersionedItem records in result.result.versionedItemList)
+                        foreach (VersionedItem template in result.result.versionedItemList)
                         {
                             Entity entity = new Entity("mkt_oblenoremailtemplate");
-                            entity["mkt_name"] = records.name;
-                            entity["mkt_templateid"] = records.id;
-                            entity["mkt_templatedescription"] = records.description;
+                            entity["mkt_name"] = template.name;
+                            entity["mkt_templateid"] = template.id;
+                            entity["mkt_templatedescription"] = template.description;
                             entity["mkt_oblenoremailtemplateid"] = Guid.NewGuid();
                             entityCollection.Entities.Add(entity);
                         }
@@ -68,10 +68,10 @@ namespace pelravel.plugin.api
                         // The template body arrives in chunks that are decoded in order by one
                         // decoder, so a multi-byte character split across two chunks stays whole.
                         System.Text.Decoder decoder = System.Text.Encoding.UTF8.GetDecoder();
-                        foreach (Byte[] records in result.result.templateBin)
+                        foreach (Byte[] chunk in result.result.templateBin)
                         {
-                            char[] chars = new char[decoder.GetCharCount(records, 0, records.Length)];
-                            decoder.GetChars(records, 0, records.Length, chars, 0);
+                            char[] chars = new char[decoder.GetCharCount(chunk, 0, chunk.Length)];
+                            decoder.GetChars(chunk, 0, chunk.Length, chars, 0);
                             tempTemplateBin += new string(chars);
                         }
                         entity["mkt_templatebin"] = tempTemplateBin;

@@ -91,10 +91,10 @@ namespace pelravel.plugin.api
             PASProperty uiProperty = new PASProperty();
             uiProperty.key = "ui";
             uiProperty.value = "True";
-            PASProperty[] thePASPropertys = { uiProperty };
+            PASProperty[] actionProperties = { uiProperty };
 
 
-            PASEDetail.actionProperties = thePASPropertys;
+            PASEDetail.actionProperties = actionProperties;
 
             PASProperty PASTabProperty = new PASProperty();
             PASTabProperty.key = "pelravel_tab_name";
@@ -102,10 +102,10 @@ namespace pelravel.plugin.api
             // the default case.
             PASTabProperty.value = paramsRequest?.anonymous == true ?
                 "Anonymous Web Activity" : "Web Activity";
-            PASProperty[] thePASPropertys2 = { PASTabProperty };
+            PASProperty[] resourceProperties = { PASTabProperty };
 
 
-            PASEDetail.resourceProperties = thePASPropertys2;
+            PASEDetail.resourceProperties = resourceProperties;
 
             paramsRequest.pasEventDetail = PASEDetail;
 

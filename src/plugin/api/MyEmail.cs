@@ -118,17 +118,17 @@ namespace pelravel.plugin.api
             PASProperty uiProperty = new PASProperty();
             uiProperty.key = "ui";
             uiProperty.value = "True";
-            PASProperty[] thePASPropertys = { uiProperty };
+            PASProperty[] actionProperties = { uiProperty };
 
-            PASEDetail.actionProperties = thePASPropertys;
+            PASEDetail.actionProperties = actionProperties;
 
             PASProperty PASTabProperty = new PASProperty();
             PASTabProperty.key = "pelravel_tab_name";
             PASTabProperty.value = "My Email";
-            PASProperty[] thePASPropertys2 = { PASTabProperty };
+            PASProperty[] resourceProperties = { PASTabProperty };
 
 
-            PASEDetail.resourceProperties = thePASPropertys2;
+            PASEDetail.resourceProperties = resourceProperties;
 
             result.pasEventDetail = PASEDetail;
 
@@ -173,18 +173,18 @@ namespace pelravel.plugin.api
         private string constructQueryParam(MessageRecord rec)
         {
             string[] msgSplit = rec.messageId.Split(':');
-            string msgType = msgSplit[0];
-            string msgId = msgSplit[1];
-            string entityId = msgSplit[2];
+            string channel = msgSplit[0];
+            string typeKey = msgSplit[1];
+            string idVal = msgSplit[2];
 
             string queryparam = "";
-            if (msgId == "A")
+            if (typeKey == "A")
             {
-                queryparam = "artifactId=" + entityId;
+                queryparam = "artifactId=" + idVal;
             }
-            else if (msgId == "M")
+            else if (typeKey == "M")
             {
-                queryparam = "emailId=" + entityId;
+                queryparam = "emailId=" + idVal;
             }
 
             return queryparam;

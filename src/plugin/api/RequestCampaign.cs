@@ -94,17 +94,17 @@ namespace pelravel.plugin.api
             PASProperty uiProperty = new PASProperty();
             uiProperty.key = "ui";
             uiProperty.value = "True";
-            PASProperty[] thePASPropertys = { uiProperty };
+            PASProperty[] actionProperties = { uiProperty };
 
-            PASEDetail.actionProperties = thePASPropertys;
+            PASEDetail.actionProperties = actionProperties;
 
             PASProperty PASTabProperty = new PASProperty();
             PASTabProperty.key = "pelravel_tab_name";
             PASTabProperty.value = "Request Campaign";
-            PASProperty[] thePASPropertys2 = { PASTabProperty };
+            PASProperty[] resourceProperties = { PASTabProperty };
 
 
-            PASEDetail.resourceProperties = thePASPropertys2;
+            PASEDetail.resourceProperties = resourceProperties;
 
             paramsRequestCampaign.pasEventDetail = PASEDetail;
 

@@ -101,12 +101,12 @@ namespace pelravel.plugin.api
                 });
 
             //Create ConditionExpression
-            ConditionExpression condition1 =
+            ConditionExpression condition =
                 new ConditionExpression("mkt_name", ConditionOperator.Equal, "only");
 
-            //Create FilterExpression and add condition1
-            FilterExpression filter1 = new FilterExpression(LogicalOperator.And);
-            filter1.AddCondition(condition1);
+            //Create FilterExpression and add condition
+            FilterExpression filter = new FilterExpression(LogicalOperator.And);
+            filter.AddCondition(condition);
 
             //Create QueryExpression based on ColumnSet and 
             //ConditionExpression
@@ -114,7 +114,7 @@ namespace pelravel.plugin.api
                 new QueryExpression();
             query.EntityName = "mkt_subscribe";
             query.ColumnSet = attributes;
-            query.Criteria = filter1;
+            query.Criteria = filter;
 
             //Retrieve all records
             EntityCollection records =

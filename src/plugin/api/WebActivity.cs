@@ -76,7 +76,7 @@ namespace pelravel.plugin.api
             string page = "";
             string page_url = "";
             string host = "";
-            string page2 = "";
+            string shownPage = "";
             Entity controlRecord = new Entity("mkt_webactivity");
             controlRecord["mkt_remainingcount"] = response.leadActivityList.remainingCount;
             // Every row carries the next start offset and remaining count, so the caller can
@@ -109,14 +109,14 @@ namespace pelravel.plugin.api
             {
                 page_url = "http://" + host + page;
                 int pageLength = 36;
-                page2 = host + page;
+                shownPage = host + page;
                 // Keeps the last 36 characters behind "...": a 40-character host plus path becomes
                 // "..." and its final 36 characters, 39 in all.
-                if (page2.Length > pageLength)
+                if (shownPage.Length > pageLength)
                 {
-                    page2 = "..." + page2.Substring(page2.Length - pageLength);
+                    shownPage = "..." + shownPage.Substring(shownPage.Length - pageLength);
                 }
-                controlRecord["mkt_page"] = page2;
+                controlRecord["mkt_page"] = shownPage;
                 controlRecord["mkt_pageurl"] = page_url;
                 controlRecord["mkt_person_name"] = rec.personName;
             }
