@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Pelravel.Tests
 {
-    public class CrmJobTests
+    public class CrmPluginTests
     {
         [Fact]
         public void ApiConfigCreatorRefusesASecondConfigOnly()

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace Pelravel.Tests
 {
-    /// <summary>The jobs that read the web service: the config check, the record tabs, e-mail and visits.</summary>
-    public class TabJobTests
+    /// <summary>The plug-ins that read the web service: the config check, the record tabs, e-mail and visits.</summary>
+    public class TabPluginTests
     {
         const string Dana = "d0000000-0000-0000-0000-000000000001";
         const string Gina = "e0000000-0000-0000-0000-000000000001";

@@ -9,8 +9,8 @@ using Xunit;
 
 namespace Pelravel.Tests
 {
-    /// <summary>The jobs that act for the sales user: best bets, lead feed, alerts, e-mail, templates, campaigns.</summary>
-    public class SalesJobTests
+    /// <summary>The plug-ins that act for the sales user: best bets, lead feed, alerts, e-mail, templates, campaigns.</summary>
+    public class SalesPluginTests
     {
         const string Gina = "e0000000-0000-0000-0000-000000000001";
         const string Hal = "e0000000-0000-0000-0000-000000000002";
