@@ -28,9 +28,9 @@ namespace pelravel.plugin.api
 
             // The lead owner key is the initiating user's id, so each user sees only the leads the
             // service attributes to them.
-            SuccessGetBestBets subscriptionResponse = valmerixService.getBestBets(leadFeedParam);
+            SuccessGetBestBets leadFeedResponse = valmerixService.getBestBets(leadFeedParam);
 
-            string logMessage = "LeadFeed Response Count: " + ((subscriptionResponse.result == null) ? "List Null" : subscriptionResponse.result.returnCount.ToString());
+            string logMessage = "LeadFeed Response Count: " + ((leadFeedResponse.result == null) ? "List Null" : leadFeedResponse.result.returnCount.ToString());
             ErrorHandler.logError(new Exception(logMessage), service, logGuid);
 
             // This cast assumes the platform supplied BusinessEntityCollection; the Clear below
@@ -48,8 +48,8 @@ namespace pelravel.plugin.api
             var user = service.Retrieve("systemuser", context.UserId, cols);
 
             // A null result or record list gives an empty collection rather than an error.
-            if (subscriptionResponse.result != null && subscriptionResponse.result.bestBetRecordList != null) {
-                foreach(BestBetRecord record in subscriptionResponse.result.bestBetRecordList){
+            if (leadFeedResponse.result != null && leadFeedResponse.result.bestBetRecordList != null) {
+                foreach(BestBetRecord record in leadFeedResponse.result.bestBetRecordList){
                     var newFeedEntity = new Entity("mkt_oblenorleadfeed");
                     
                     newFeedEntity.Attributes["mkt_name"] = record.name;

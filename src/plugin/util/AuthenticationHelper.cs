@@ -27,14 +27,14 @@ namespace pelravel.plugin.util
             return authHeader;
         }
 
-        private static string encode(string encryptString, string secretKey)
+        private static string encode(string signedText, string secretKey)
         {
             System.Text.Encoding encoding = System.Text.Encoding.UTF8;
             // The key and message are both UTF-8 bytes, and a change of encoding changes every
             // signature.
             var hmac = new System.Security.Cryptography.HMACSHA1(encoding.GetBytes(secretKey));
             hmac.Initialize();
-            byte[] hashBytes = hmac.ComputeHash(encoding.GetBytes(encryptString));
+            byte[] hashBytes = hmac.ComputeHash(encoding.GetBytes(signedText));
             hmac.Dispose();
 
             // The hash is written as 40 uppercase hex digits with no dashes.
